@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;

@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// array of skip flags, one slot per optional parameter, so the caller can leave out the
    /// parameters whose conditions were not added to the text.
    /// </summary>
-   public class polizas_dvgetfilterdata__sc3 : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+   public partial class polizas_dvgetfilterdata__sc3 : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
       /// <summary>
       /// Returns a two-element array: element 0 is the finished SELECT text and element 1 is the

@@ -1,0 +1,29 @@
+// Stand-in for the runtime's GeneXus.Utils namespace (see README): only what the helper uses.
+using System.Collections.Generic;
+namespace GeneXus.Utils
+{
+   public static class StringUtil
+   {
+      /// <summary>0 when the two strings are equal, ordinal order otherwise.</summary>
+      public static int StrCmp( string left , string right )
+      {
+         return string.CompareOrdinal(left, right);
+      }
+
+      /// <summary>The string without its trailing blanks.</summary>
+      public static string RTrim( string value )
+      {
+         return (value ?? "").TrimEnd(' ');
+      }
+
+      public static int Len( string value )
+      {
+         return (value ?? "").Length;
+      }
+   }
+
+   /// <summary>A list of values that the caller fills.</summary>
+   public class GxSimpleCollection<T> : List<T>
+   {
+   }
+}
