@@ -1,4 +1,4 @@
-// Stand-in for the runtime's GeneXus.Application namespace (see README): only what the helper uses.
+// Stand-in for the runtime that the helper imports (see README): its application namespace, only what the helper uses.
 namespace GeneXus.Application
 {
    /// <summary>The host's context; the helper only passes it along.</summary>

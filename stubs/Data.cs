@@ -1,4 +1,4 @@
-// Stand-in for the runtime's GeneXus.Data namespace (see README): only what the helper uses.
+// Stand-in for the runtime that the helper imports (see README): its data namespace, only what the helper uses.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
-// Stand-in for the runtime's GeneXus.Data.NTier and GeneXus.Data.NTier.ADO namespaces (see README):
-// only what the helper uses.
+// Stand-in for the runtime that the helper imports (see README): its n-tier and ADO namespaces, only what the helper uses.
 using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier.ADO;

@@ -1,4 +1,4 @@
-// Stand-in for the runtime's GeneXus.Utils namespace (see README): only what the helper uses.
+// Stand-in for the runtime that the helper imports (see README): its utilities namespace, only what the helper uses.
 using System.Collections.Generic;
 namespace GeneXus.Utils
 {

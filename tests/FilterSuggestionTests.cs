@@ -20,6 +20,7 @@ namespace PolizasFilterData.Tests
          " ORDER BY [ContratanteCodIdentificador]",
          " ORDER BY [ContratanteNombreCompleto]",
          " ORDER BY [MonedaCodigo]" };
+      public static readonly TheoryData<int> Cursors = new TheoryData<int> { 0, 1, 2, 3 };
       const string Fixed = " WHERE ([SesionId] = @AV172SesionId) and ([aPolizaEndosoNumero] = 0)";
 
       static FilterState Busy( )
@@ -82,10 +83,7 @@ namespace PolizasFilterData.Tests
       }
 
       [Theory]
-      [InlineData(0)]
-      [InlineData(1)]
-      [InlineData(2)]
-      [InlineData(3)]
+      [MemberData(nameof(Cursors))]
       public void BlankValuesAddNoClauseAndAreFlagged( int cursor )
       {
          FilterState state = new FilterState { HolderCode = "   ", CurrencySel = "   ", Currency = "EU" };
@@ -98,10 +96,7 @@ namespace PolizasFilterData.Tests
       }
 
       [Theory]
-      [InlineData(0)]
-      [InlineData(1)]
-      [InlineData(2)]
-      [InlineData(3)]
+      [MemberData(nameof(Cursors))]
       public void DisabledDynamicFiltersTwoAndThreeAddNothing( int cursor )
       {
          FilterState state = new FilterState();
@@ -113,10 +108,7 @@ namespace PolizasFilterData.Tests
       }
 
       [Theory]
-      [InlineData(0)]
-      [InlineData(1)]
-      [InlineData(2)]
-      [InlineData(3)]
+      [MemberData(nameof(Cursors))]
       public void SelectionTakesPriorityOverLikeText( int cursor )
       {
          FilterState state = new FilterState { Number = "1", NumberSel = "1-A", HolderCode = "H", HolderCodeSel = "H-9", HolderName = "An", HolderNameSel = "Ana", Currency = "U", CurrencySel = "USD" };
@@ -130,10 +122,7 @@ namespace PolizasFilterData.Tests
       }
 
       [Theory]
-      [InlineData(0)]
-      [InlineData(1)]
-      [InlineData(2)]
-      [InlineData(3)]
+      [MemberData(nameof(Cursors))]
       public void ValueListsBecomeInListsOnlyWhenCounted( int cursor )
       {
          FilterState state = new FilterState();
@@ -148,10 +137,7 @@ namespace PolizasFilterData.Tests
       }
 
       [Theory]
-      [InlineData(0)]
-      [InlineData(1)]
-      [InlineData(2)]
-      [InlineData(3)]
+      [MemberData(nameof(Cursors))]
       public void DateOperatorsPickTheComparisonAndEachRangeEndStandsAlone( int cursor )
       {
          DateTime day = new DateTime(2026, 3, 1);
@@ -172,10 +158,7 @@ namespace PolizasFilterData.Tests
       }
 
       [Theory]
-      [InlineData(0)]
-      [InlineData(1)]
-      [InlineData(2)]
-      [InlineData(3)]
+      [MemberData(nameof(Cursors))]
       public void TriStateSelectorsKeepSetOrClearedRowsAndIgnoreOtherValues( int cursor )
       {
          FilterState state = new FilterState { ReinsuranceSel = 2, RenewalSel = 1, CoinsuranceSel = 3 };
