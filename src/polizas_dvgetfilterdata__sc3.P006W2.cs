@@ -103,8 +103,8 @@ namespace GeneXus.Programs
 			// numbered in the order the blocks run. If you add, remove or reorder a block, every
 			// later flag moves one slot, and the flags no longer line up with the parameters they
 			// describe.
-			short[] GXv_int17 = new short[87];
-			Object[] GXv_Object18 = new Object[2];
+			short[] skipFlags = new short[87];
+			Object[] result = new Object[2];
 			scmdbuf = "SELECT [SesionId], [aPolizaNumero], [aPolizaEndosoNumero], [PolizaCoaseguro], [PolizaRenovacion], [PolizaParticipacion], [PolizaReaseguroFacultativo], [ContratanteNombreCompleto], [ContratanteCodIdentificador], [MonedaCodigo], [PolizaVigenciaHasta], [PolizaVigenciaDesde], [PolizaFechaEmision], [PolizaEstado], [Secuencia] FROM [PCTable_Poliza]";
 			// Every query is restricted to the given session id. This is the only clause built
 			// with a bound parameter that is never flagged, because it is always present.
@@ -123,7 +123,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[1] = 1;
+				skipFlags[1] = 1;
 			}
 			// In text filters, operator 0 uses the bound value exactly as passed in the @lV
 			// parameter. Operator 1 puts a '%' in front of it in SQL, so it also matches values
@@ -136,7 +136,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[2] = 1;
+				skipFlags[2] = 1;
 			}
 			// Operator 1 is the same text filter with a leading wildcard. For example, if @lV
 			// holds "123%", the clause becomes "like '%' + '123%'", which matches any number that
@@ -147,7 +147,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[3] = 1;
+				skipFlags[3] = 1;
 			}
 			// In date filters, operator 0 means strictly before, 1 means the same instant, 2 means
 			// strictly after, and 3 means an inclusive range. DateTime.MinValue is the "not set"
@@ -158,7 +158,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[4] = 1;
+				skipFlags[4] = 1;
 			}
 			// Equality compares the whole DateTime value. A stored value that carries a time of
 			// day will not match a date that has no time part.
@@ -168,7 +168,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[5] = 1;
+				skipFlags[5] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV181Polizas_dvds_5_pctable_polizapolizafechaemision1) ) )
 			{
@@ -176,7 +176,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[6] = 1;
+				skipFlags[6] = 1;
 			}
 			// Operator 3 is the only one that uses both the lower bound and the separate "to"
 			// bound. Each bound is checked for MinValue on its own, so a range with only one end
@@ -188,7 +188,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[7] = 1;
+				skipFlags[7] = 1;
 			}
 			// The "to" bound is read only when the operator is 3. With any other operator, a
 			// filled "to" date is ignored and this slot is flagged.
@@ -198,7 +198,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[8] = 1;
+				skipFlags[8] = 1;
 			}
 			// The validity-start date uses the same four date operators as the issue date.
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV183Polizas_dvds_7_pctable_polizapolizavigenciadesde1) ) )
@@ -207,7 +207,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[9] = 1;
+				skipFlags[9] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV183Polizas_dvds_7_pctable_polizapolizavigenciadesde1) ) )
 			{
@@ -215,7 +215,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[10] = 1;
+				skipFlags[10] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV183Polizas_dvds_7_pctable_polizapolizavigenciadesde1) ) )
 			{
@@ -223,7 +223,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[11] = 1;
+				skipFlags[11] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV183Polizas_dvds_7_pctable_polizapolizavigenciadesde1) ) )
 			{
@@ -231,7 +231,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[12] = 1;
+				skipFlags[12] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV184Polizas_dvds_8_pctable_polizapolizavigenciadesde_to1) ) )
 			{
@@ -239,7 +239,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[13] = 1;
+				skipFlags[13] = 1;
 			}
 			// The validity-end date uses the same four date operators as the issue date.
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV185Polizas_dvds_9_pctable_polizapolizavigenciahasta1) ) )
@@ -248,7 +248,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[14] = 1;
+				skipFlags[14] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV185Polizas_dvds_9_pctable_polizapolizavigenciahasta1) ) )
 			{
@@ -256,7 +256,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[15] = 1;
+				skipFlags[15] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV185Polizas_dvds_9_pctable_polizapolizavigenciahasta1) ) )
 			{
@@ -264,7 +264,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[16] = 1;
+				skipFlags[16] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV185Polizas_dvds_9_pctable_polizapolizavigenciahasta1) ) )
 			{
@@ -272,7 +272,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[17] = 1;
+				skipFlags[17] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV186Polizas_dvds_10_pctable_polizapolizavigenciahasta_to1) ) )
 			{
@@ -280,7 +280,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[18] = 1;
+				skipFlags[18] = 1;
 			}
 			// The currency code uses the same two LIKE forms as the other text filters.
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 0 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV187Polizas_dvds_11_pctable_polizamonedacodigo1))) ) )
@@ -289,7 +289,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[19] = 1;
+				skipFlags[19] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV187Polizas_dvds_11_pctable_polizamonedacodigo1))) ) )
 			{
@@ -297,7 +297,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[20] = 1;
+				skipFlags[20] = 1;
 			}
 			// The contracting party's identifier code uses the same two LIKE forms.
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 0 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV188Polizas_dvds_12_pctable_polizacontratantecodidentificador1))) ) )
@@ -306,7 +306,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[21] = 1;
+				skipFlags[21] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV188Polizas_dvds_12_pctable_polizacontratantecodidentificador1))) ) )
 			{
@@ -314,7 +314,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[22] = 1;
+				skipFlags[22] = 1;
 			}
 			// The contracting party's full name uses the same two LIKE forms.
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 0 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV189Polizas_dvds_13_pctable_polizacontratantenombrecompleto1))) ) )
@@ -323,7 +323,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[23] = 1;
+				skipFlags[23] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV189Polizas_dvds_13_pctable_polizacontratantenombrecompleto1))) ) )
 			{
@@ -331,7 +331,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[24] = 1;
+				skipFlags[24] = 1;
 			}
 			// These are the blocks for dynamic filter 2. They apply only when filter 2 is enabled.
 			// When it is disabled, every slot from 25 through 48 is flagged, whatever values are
@@ -343,7 +343,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[25] = 1;
+				skipFlags[25] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV194Polizas_dvds_18_pctable_polizaapolizanumero2))) ) )
 			{
@@ -351,7 +351,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[26] = 1;
+				skipFlags[26] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV194Polizas_dvds_18_pctable_polizaapolizanumero2))) ) )
 			{
@@ -359,7 +359,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[27] = 1;
+				skipFlags[27] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV195Polizas_dvds_19_pctable_polizapolizafechaemision2) ) )
 			{
@@ -367,7 +367,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[28] = 1;
+				skipFlags[28] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV195Polizas_dvds_19_pctable_polizapolizafechaemision2) ) )
 			{
@@ -375,7 +375,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[29] = 1;
+				skipFlags[29] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV195Polizas_dvds_19_pctable_polizapolizafechaemision2) ) )
 			{
@@ -383,7 +383,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[30] = 1;
+				skipFlags[30] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV195Polizas_dvds_19_pctable_polizapolizafechaemision2) ) )
 			{
@@ -391,7 +391,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[31] = 1;
+				skipFlags[31] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV196Polizas_dvds_20_pctable_polizapolizafechaemision_to2) ) )
 			{
@@ -399,7 +399,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[32] = 1;
+				skipFlags[32] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV197Polizas_dvds_21_pctable_polizapolizavigenciadesde2) ) )
 			{
@@ -407,7 +407,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[33] = 1;
+				skipFlags[33] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV197Polizas_dvds_21_pctable_polizapolizavigenciadesde2) ) )
 			{
@@ -415,7 +415,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[34] = 1;
+				skipFlags[34] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV197Polizas_dvds_21_pctable_polizapolizavigenciadesde2) ) )
 			{
@@ -423,7 +423,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[35] = 1;
+				skipFlags[35] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV197Polizas_dvds_21_pctable_polizapolizavigenciadesde2) ) )
 			{
@@ -431,7 +431,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[36] = 1;
+				skipFlags[36] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV198Polizas_dvds_22_pctable_polizapolizavigenciadesde_to2) ) )
 			{
@@ -439,7 +439,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[37] = 1;
+				skipFlags[37] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV199Polizas_dvds_23_pctable_polizapolizavigenciahasta2) ) )
 			{
@@ -447,7 +447,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[38] = 1;
+				skipFlags[38] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV199Polizas_dvds_23_pctable_polizapolizavigenciahasta2) ) )
 			{
@@ -455,7 +455,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[39] = 1;
+				skipFlags[39] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV199Polizas_dvds_23_pctable_polizapolizavigenciahasta2) ) )
 			{
@@ -463,7 +463,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[40] = 1;
+				skipFlags[40] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV199Polizas_dvds_23_pctable_polizapolizavigenciahasta2) ) )
 			{
@@ -471,7 +471,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[41] = 1;
+				skipFlags[41] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV200Polizas_dvds_24_pctable_polizapolizavigenciahasta_to2) ) )
 			{
@@ -479,7 +479,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[42] = 1;
+				skipFlags[42] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV201Polizas_dvds_25_pctable_polizamonedacodigo2))) ) )
 			{
@@ -487,7 +487,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[43] = 1;
+				skipFlags[43] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV201Polizas_dvds_25_pctable_polizamonedacodigo2))) ) )
 			{
@@ -495,7 +495,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[44] = 1;
+				skipFlags[44] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV202Polizas_dvds_26_pctable_polizacontratantecodidentificador2))) ) )
 			{
@@ -503,7 +503,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[45] = 1;
+				skipFlags[45] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV202Polizas_dvds_26_pctable_polizacontratantecodidentificador2))) ) )
 			{
@@ -511,7 +511,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[46] = 1;
+				skipFlags[46] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV203Polizas_dvds_27_pctable_polizacontratantenombrecompleto2))) ) )
 			{
@@ -519,7 +519,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[47] = 1;
+				skipFlags[47] = 1;
 			}
 			if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV203Polizas_dvds_27_pctable_polizacontratantenombrecompleto2))) ) )
 			{
@@ -527,7 +527,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[48] = 1;
+				skipFlags[48] = 1;
 			}
 			// These are the blocks for dynamic filter 3, in the same layout as filter 2. Its slots
 			// run from 49 through 72, and it is active only when enabled.
@@ -537,7 +537,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[49] = 1;
+				skipFlags[49] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV208Polizas_dvds_32_pctable_polizaapolizanumero3))) ) )
 			{
@@ -545,7 +545,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[50] = 1;
+				skipFlags[50] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV208Polizas_dvds_32_pctable_polizaapolizanumero3))) ) )
 			{
@@ -553,7 +553,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[51] = 1;
+				skipFlags[51] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV209Polizas_dvds_33_pctable_polizapolizafechaemision3) ) )
 			{
@@ -561,7 +561,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[52] = 1;
+				skipFlags[52] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV209Polizas_dvds_33_pctable_polizapolizafechaemision3) ) )
 			{
@@ -569,7 +569,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[53] = 1;
+				skipFlags[53] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV209Polizas_dvds_33_pctable_polizapolizafechaemision3) ) )
 			{
@@ -577,7 +577,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[54] = 1;
+				skipFlags[54] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV209Polizas_dvds_33_pctable_polizapolizafechaemision3) ) )
 			{
@@ -585,7 +585,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[55] = 1;
+				skipFlags[55] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV210Polizas_dvds_34_pctable_polizapolizafechaemision_to3) ) )
 			{
@@ -593,7 +593,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[56] = 1;
+				skipFlags[56] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV211Polizas_dvds_35_pctable_polizapolizavigenciadesde3) ) )
 			{
@@ -601,7 +601,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[57] = 1;
+				skipFlags[57] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV211Polizas_dvds_35_pctable_polizapolizavigenciadesde3) ) )
 			{
@@ -609,7 +609,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[58] = 1;
+				skipFlags[58] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV211Polizas_dvds_35_pctable_polizapolizavigenciadesde3) ) )
 			{
@@ -617,7 +617,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[59] = 1;
+				skipFlags[59] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV211Polizas_dvds_35_pctable_polizapolizavigenciadesde3) ) )
 			{
@@ -625,7 +625,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[60] = 1;
+				skipFlags[60] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV212Polizas_dvds_36_pctable_polizapolizavigenciadesde_to3) ) )
 			{
@@ -633,7 +633,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[61] = 1;
+				skipFlags[61] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV213Polizas_dvds_37_pctable_polizapolizavigenciahasta3) ) )
 			{
@@ -641,7 +641,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[62] = 1;
+				skipFlags[62] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV213Polizas_dvds_37_pctable_polizapolizavigenciahasta3) ) )
 			{
@@ -649,7 +649,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[63] = 1;
+				skipFlags[63] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV213Polizas_dvds_37_pctable_polizapolizavigenciahasta3) ) )
 			{
@@ -657,7 +657,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[64] = 1;
+				skipFlags[64] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV213Polizas_dvds_37_pctable_polizapolizavigenciahasta3) ) )
 			{
@@ -665,7 +665,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[65] = 1;
+				skipFlags[65] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV214Polizas_dvds_38_pctable_polizapolizavigenciahasta_to3) ) )
 			{
@@ -673,7 +673,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[66] = 1;
+				skipFlags[66] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV215Polizas_dvds_39_pctable_polizamonedacodigo3))) ) )
 			{
@@ -681,7 +681,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[67] = 1;
+				skipFlags[67] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV215Polizas_dvds_39_pctable_polizamonedacodigo3))) ) )
 			{
@@ -689,7 +689,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[68] = 1;
+				skipFlags[68] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV216Polizas_dvds_40_pctable_polizacontratantecodidentificador3))) ) )
 			{
@@ -697,7 +697,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[69] = 1;
+				skipFlags[69] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV216Polizas_dvds_40_pctable_polizacontratantecodidentificador3))) ) )
 			{
@@ -705,7 +705,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[70] = 1;
+				skipFlags[70] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV217Polizas_dvds_41_pctable_polizacontratantenombrecompleto3))) ) )
 			{
@@ -713,7 +713,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[71] = 1;
+				skipFlags[71] = 1;
 			}
 			if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV217Polizas_dvds_41_pctable_polizacontratantenombrecompleto3))) ) )
 			{
@@ -721,7 +721,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[72] = 1;
+				skipFlags[72] = 1;
 			}
 			// The column-header issue-date bounds apply on their own, separate from the dynamic
 			// filters. Each end is included in the range and is skipped when it equals MinValue.
@@ -731,7 +731,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[73] = 1;
+				skipFlags[73] = 1;
 			}
 			if ( ! (DateTime.MinValue==AV219Polizas_dvds_43_tfpctable_polizapolizafechaemision_to) )
 			{
@@ -739,7 +739,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[74] = 1;
+				skipFlags[74] = 1;
 			}
 			// A non-empty exact selection (_sel) takes priority over the LIKE text for the same
 			// column. When _sel is set, the LIKE clause is dropped and its slot is flagged even if
@@ -751,7 +751,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[75] = 1;
+				skipFlags[75] = 1;
 			}
 			// This is the exact match on the selected policy number. It runs whenever _sel is
 			// non-empty after trimming trailing spaces.
@@ -761,7 +761,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[76] = 1;
+				skipFlags[76] = 1;
 			}
 			// The validity-start bounds work like the issue-date bounds, each inclusive and
 			// optional.
@@ -771,7 +771,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[77] = 1;
+				skipFlags[77] = 1;
 			}
 			if ( ! (DateTime.MinValue==AV223Polizas_dvds_47_tfpctable_polizapolizavigenciadesde_to) )
 			{
@@ -779,7 +779,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[78] = 1;
+				skipFlags[78] = 1;
 			}
 			// The validity-end bounds work like the issue-date bounds, each inclusive and
 			// optional.
@@ -789,7 +789,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[79] = 1;
+				skipFlags[79] = 1;
 			}
 			if ( ! (DateTime.MinValue==AV225Polizas_dvds_49_tfpctable_polizapolizavigenciahasta_to) )
 			{
@@ -797,7 +797,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[80] = 1;
+				skipFlags[80] = 1;
 			}
 			// Tri-state selector: 1 keeps only flagged rows and 2 keeps only unflagged rows. Any
 			// other value, including 0, adds nothing. The value is written into the SQL as a
@@ -826,7 +826,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[81] = 1;
+				skipFlags[81] = 1;
 			}
 			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV229Polizas_dvds_53_tfpctable_polizacontratantecodidentificador_sel))) )
 			{
@@ -834,7 +834,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[82] = 1;
+				skipFlags[82] = 1;
 			}
 			// For the contracting party's full name, the exact selection takes priority over the
 			// LIKE text.
@@ -844,7 +844,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[83] = 1;
+				skipFlags[83] = 1;
 			}
 			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV231Polizas_dvds_55_tfpctable_polizacontratantenombrecompleto_sel))) )
 			{
@@ -852,7 +852,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[84] = 1;
+				skipFlags[84] = 1;
 			}
 			// For the currency code, the exact selection takes priority over the LIKE text.
 			if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV233Polizas_dvds_57_tfpctable_polizamonedacodigo_sel)) ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV232Polizas_dvds_56_tfpctable_polizamonedacodigo))) ) )
@@ -861,7 +861,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[85] = 1;
+				skipFlags[85] = 1;
 			}
 			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV233Polizas_dvds_57_tfpctable_polizamonedacodigo_sel))) )
 			{
@@ -869,7 +869,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int17[86] = 1;
+				skipFlags[86] = 1;
 			}
 			// The participation list is written into the SQL as values, the same way as the status
 			// list. It uses no flag slot and is skipped when the count is 0.
@@ -904,12 +904,12 @@ namespace GeneXus.Programs
 			// order. Because the endorsement is always 0 here, rows are in effect ordered by
 			// policy number.
 			scmdbuf = scmdbuf + " ORDER BY [SesionId], [aPolizaNumero], [aPolizaEndosoNumero]";
-			GXv_Object18[0] = scmdbuf;
+			result[0] = scmdbuf;
 			// The flag array goes back next to the statement so the caller can tell which named
 			// parameters appear in the text. A slot at 0 means its @ parameter is in the SQL, and
 			// a slot at 1 means it is not.
-			GXv_Object18[1] = GXv_int17;
-			return GXv_Object18 ;
+			result[1] = skipFlags;
+			return result ;
 		}
 
 	}

@@ -103,10 +103,10 @@ namespace GeneXus.Programs {
          // newly allocated short array starts all zero, so only the "left out" cases need an
          // assignment. A new optional clause needs the next free slot and a larger array; shifting
          // existing indices would misalign every later parameter.
-         short[] GXv_int18 = new short[87] ;
+         short[] skipFlags = new short[87] ;
          // Two-element result: the finished command text, then the flag array that describes which
          // of its parameters are in play.
-         Object[] GXv_Object19 = new Object[2] ;
+         Object[] result = new Object[2] ;
          scmdbuf = "SELECT [SesionId], [aPolizaEndosoNumero], [ContratanteCodIdentificador], [PolizaCoaseguro]"
          + ", [PolizaRenovacion], [PolizaParticipacion], [PolizaReaseguroFacultativo], [ContratanteNombreCompleto]"
          + ", [MonedaCodigo], [PolizaVigenciaHasta], [PolizaVigenciaDesde], [PolizaFechaEmision], [aPolizaNumero]"
@@ -129,7 +129,7 @@ namespace GeneXus.Programs {
          {
             // Slot 1 is the status placeholder for filter 1; flagging it tells the caller this
             // parameter does not appear in the text.
-            GXv_int18[1] = 1;
+            skipFlags[1] = 1;
          }
          // For text columns, operator 0 uses the supplied pattern exactly as given in the LIKE.
          // The value is trimmed on the right before the emptiness check, so an all-space entry is
@@ -143,7 +143,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[2] = 1;
+            skipFlags[2] = 1;
          }
          // Operator 1 on a text column puts a leading '%' in front of the pattern, so the match
          // may start anywhere. Example: with a pattern of "123", "PX-123" matches under operator 1
@@ -154,7 +154,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[3] = 1;
+            skipFlags[3] = 1;
          }
          // For date columns the operators are 0 = before (<), 1 = equal (=), 2 = after (>), and 3
          // = range. DateTime.MinValue stands for an empty date, so a missing value simply adds no
@@ -165,7 +165,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[4] = 1;
+            skipFlags[4] = 1;
          }
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV181Polizas_dvds_5_pctable_polizapolizafechaemision1) ) )
          {
@@ -173,7 +173,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[5] = 1;
+            skipFlags[5] = 1;
          }
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV181Polizas_dvds_5_pctable_polizapolizafechaemision1) ) )
          {
@@ -181,7 +181,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[6] = 1;
+            skipFlags[6] = 1;
          }
          // Operator 3 is a range. Its lower bound (>=) and upper bound (<=) are checked on their
          // own, so either end may be left empty to get an open-ended range. Example: a from-date
@@ -193,7 +193,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[7] = 1;
+            skipFlags[7] = 1;
          }
          // The upper bound of the range reads the separate "_to" argument, and it has its own flag
          // slot, 8.
@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[8] = 1;
+            skipFlags[8] = 1;
          }
          // Same four operators applied to the validity-start date, using slots 9 to 13.
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV183Polizas_dvds_7_pctable_polizapolizavigenciadesde1) ) )
@@ -212,7 +212,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[9] = 1;
+            skipFlags[9] = 1;
          }
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV183Polizas_dvds_7_pctable_polizapolizavigenciadesde1) ) )
          {
@@ -220,7 +220,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[10] = 1;
+            skipFlags[10] = 1;
          }
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV183Polizas_dvds_7_pctable_polizapolizavigenciadesde1) ) )
          {
@@ -228,7 +228,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[11] = 1;
+            skipFlags[11] = 1;
          }
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV183Polizas_dvds_7_pctable_polizapolizavigenciadesde1) ) )
          {
@@ -236,7 +236,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[12] = 1;
+            skipFlags[12] = 1;
          }
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV184Polizas_dvds_8_pctable_polizapolizavigenciadesde_to1) ) )
          {
@@ -244,7 +244,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[13] = 1;
+            skipFlags[13] = 1;
          }
          // Same four operators applied to the validity-end date, using slots 14 to 18.
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV185Polizas_dvds_9_pctable_polizapolizavigenciahasta1) ) )
@@ -253,7 +253,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[14] = 1;
+            skipFlags[14] = 1;
          }
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV185Polizas_dvds_9_pctable_polizapolizavigenciahasta1) ) )
          {
@@ -261,7 +261,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[15] = 1;
+            skipFlags[15] = 1;
          }
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV185Polizas_dvds_9_pctable_polizapolizavigenciahasta1) ) )
          {
@@ -269,7 +269,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[16] = 1;
+            skipFlags[16] = 1;
          }
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV185Polizas_dvds_9_pctable_polizapolizavigenciahasta1) ) )
          {
@@ -277,7 +277,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[17] = 1;
+            skipFlags[17] = 1;
          }
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV186Polizas_dvds_10_pctable_polizapolizavigenciahasta_to1) ) )
          {
@@ -285,7 +285,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[18] = 1;
+            skipFlags[18] = 1;
          }
          // Currency code offers only the two text operators, prefix pattern and '%'-led pattern,
          // using slots 19 and 20.
@@ -295,7 +295,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[19] = 1;
+            skipFlags[19] = 1;
          }
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV187Polizas_dvds_11_pctable_polizamonedacodigo1)) ) )
          {
@@ -303,7 +303,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[20] = 1;
+            skipFlags[20] = 1;
          }
          // Contracting party code, with the two text operators, using slots 21 and 22.
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV188Polizas_dvds_12_pctable_polizacontratantecodidentificador1)) ) )
@@ -312,7 +312,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[21] = 1;
+            skipFlags[21] = 1;
          }
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV188Polizas_dvds_12_pctable_polizacontratantecodidentificador1)) ) )
          {
@@ -320,7 +320,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[22] = 1;
+            skipFlags[22] = 1;
          }
          // Contracting party full name, with the two text operators, using slots 23 and 24.
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV189Polizas_dvds_13_pctable_polizacontratantenombrecompleto1)) ) )
@@ -329,7 +329,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[23] = 1;
+            skipFlags[23] = 1;
          }
          if ( ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV189Polizas_dvds_13_pctable_polizacontratantenombrecompleto1)) ) )
          {
@@ -337,7 +337,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[24] = 1;
+            skipFlags[24] = 1;
          }
          // Second dynamic filter. It applies only when its enabled flag is set, and otherwise
          // every one of its slots, 25 to 48, is flagged as unused. Filters 1, 2 and 3 are combined
@@ -348,7 +348,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[25] = 1;
+            skipFlags[25] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV194Polizas_dvds_18_pctable_polizaapolizanumero2)) ) )
          {
@@ -356,7 +356,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[26] = 1;
+            skipFlags[26] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV194Polizas_dvds_18_pctable_polizaapolizanumero2)) ) )
          {
@@ -364,7 +364,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[27] = 1;
+            skipFlags[27] = 1;
          }
          // Issue-date operators for filter 2, following the same rules as filter 1 and using slots
          // 28 to 32.
@@ -374,7 +374,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[28] = 1;
+            skipFlags[28] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV195Polizas_dvds_19_pctable_polizapolizafechaemision2) ) )
          {
@@ -382,7 +382,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[29] = 1;
+            skipFlags[29] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV195Polizas_dvds_19_pctable_polizapolizafechaemision2) ) )
          {
@@ -390,7 +390,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[30] = 1;
+            skipFlags[30] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV195Polizas_dvds_19_pctable_polizapolizafechaemision2) ) )
          {
@@ -398,7 +398,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[31] = 1;
+            skipFlags[31] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV196Polizas_dvds_20_pctable_polizapolizafechaemision_to2) ) )
          {
@@ -406,7 +406,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[32] = 1;
+            skipFlags[32] = 1;
          }
          // Validity-start operators for filter 2, using slots 33 to 37.
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV197Polizas_dvds_21_pctable_polizapolizavigenciadesde2) ) )
@@ -415,7 +415,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[33] = 1;
+            skipFlags[33] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV197Polizas_dvds_21_pctable_polizapolizavigenciadesde2) ) )
          {
@@ -423,7 +423,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[34] = 1;
+            skipFlags[34] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV197Polizas_dvds_21_pctable_polizapolizavigenciadesde2) ) )
          {
@@ -431,7 +431,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[35] = 1;
+            skipFlags[35] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV197Polizas_dvds_21_pctable_polizapolizavigenciadesde2) ) )
          {
@@ -439,7 +439,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[36] = 1;
+            skipFlags[36] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV198Polizas_dvds_22_pctable_polizapolizavigenciadesde_to2) ) )
          {
@@ -447,7 +447,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[37] = 1;
+            skipFlags[37] = 1;
          }
          // Validity-end operators for filter 2, using slots 38 to 42.
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV199Polizas_dvds_23_pctable_polizapolizavigenciahasta2) ) )
@@ -456,7 +456,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[38] = 1;
+            skipFlags[38] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV199Polizas_dvds_23_pctable_polizapolizavigenciahasta2) ) )
          {
@@ -464,7 +464,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[39] = 1;
+            skipFlags[39] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV199Polizas_dvds_23_pctable_polizapolizavigenciahasta2) ) )
          {
@@ -472,7 +472,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[40] = 1;
+            skipFlags[40] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV199Polizas_dvds_23_pctable_polizapolizavigenciahasta2) ) )
          {
@@ -480,7 +480,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[41] = 1;
+            skipFlags[41] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV200Polizas_dvds_24_pctable_polizapolizavigenciahasta_to2) ) )
          {
@@ -488,7 +488,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[42] = 1;
+            skipFlags[42] = 1;
          }
          // Text-column operators for filter 2 (currency, party code, party name), using slots 43
          // to 48.
@@ -498,7 +498,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[43] = 1;
+            skipFlags[43] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV201Polizas_dvds_25_pctable_polizamonedacodigo2)) ) )
          {
@@ -506,7 +506,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[44] = 1;
+            skipFlags[44] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV202Polizas_dvds_26_pctable_polizacontratantecodidentificador2)) ) )
          {
@@ -514,7 +514,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[45] = 1;
+            skipFlags[45] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV202Polizas_dvds_26_pctable_polizacontratantecodidentificador2)) ) )
          {
@@ -522,7 +522,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[46] = 1;
+            skipFlags[46] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV203Polizas_dvds_27_pctable_polizacontratantenombrecompleto2)) ) )
          {
@@ -530,7 +530,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[47] = 1;
+            skipFlags[47] = 1;
          }
          if ( ( AV190Polizas_dvds_14_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV203Polizas_dvds_27_pctable_polizacontratantenombrecompleto2)) ) )
          {
@@ -538,7 +538,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[48] = 1;
+            skipFlags[48] = 1;
          }
          // Third dynamic filter, gated by its own enabled flag and using slots 49 to 72. The
          // structure mirrors filter 2 exactly, so any change to one should be repeated in the
@@ -549,7 +549,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[49] = 1;
+            skipFlags[49] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV208Polizas_dvds_32_pctable_polizaapolizanumero3)) ) )
          {
@@ -557,7 +557,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[50] = 1;
+            skipFlags[50] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV208Polizas_dvds_32_pctable_polizaapolizanumero3)) ) )
          {
@@ -565,7 +565,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[51] = 1;
+            skipFlags[51] = 1;
          }
          // Issue-date operators for filter 3, using slots 52 to 56.
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV209Polizas_dvds_33_pctable_polizapolizafechaemision3) ) )
@@ -574,7 +574,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[52] = 1;
+            skipFlags[52] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV209Polizas_dvds_33_pctable_polizapolizafechaemision3) ) )
          {
@@ -582,7 +582,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[53] = 1;
+            skipFlags[53] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV209Polizas_dvds_33_pctable_polizapolizafechaemision3) ) )
          {
@@ -590,7 +590,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[54] = 1;
+            skipFlags[54] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV209Polizas_dvds_33_pctable_polizapolizafechaemision3) ) )
          {
@@ -598,7 +598,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[55] = 1;
+            skipFlags[55] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV210Polizas_dvds_34_pctable_polizapolizafechaemision_to3) ) )
          {
@@ -606,7 +606,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[56] = 1;
+            skipFlags[56] = 1;
          }
          // Validity-start operators for filter 3, using slots 57 to 61.
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV211Polizas_dvds_35_pctable_polizapolizavigenciadesde3) ) )
@@ -615,7 +615,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[57] = 1;
+            skipFlags[57] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV211Polizas_dvds_35_pctable_polizapolizavigenciadesde3) ) )
          {
@@ -623,7 +623,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[58] = 1;
+            skipFlags[58] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV211Polizas_dvds_35_pctable_polizapolizavigenciadesde3) ) )
          {
@@ -631,7 +631,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[59] = 1;
+            skipFlags[59] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV211Polizas_dvds_35_pctable_polizapolizavigenciadesde3) ) )
          {
@@ -639,7 +639,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[60] = 1;
+            skipFlags[60] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV212Polizas_dvds_36_pctable_polizapolizavigenciadesde_to3) ) )
          {
@@ -647,7 +647,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[61] = 1;
+            skipFlags[61] = 1;
          }
          // Validity-end operators for filter 3, using slots 62 to 66.
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV213Polizas_dvds_37_pctable_polizapolizavigenciahasta3) ) )
@@ -656,7 +656,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[62] = 1;
+            skipFlags[62] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV213Polizas_dvds_37_pctable_polizapolizavigenciahasta3) ) )
          {
@@ -664,7 +664,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[63] = 1;
+            skipFlags[63] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV213Polizas_dvds_37_pctable_polizapolizavigenciahasta3) ) )
          {
@@ -672,7 +672,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[64] = 1;
+            skipFlags[64] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV213Polizas_dvds_37_pctable_polizapolizavigenciahasta3) ) )
          {
@@ -680,7 +680,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[65] = 1;
+            skipFlags[65] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV214Polizas_dvds_38_pctable_polizapolizavigenciahasta_to3) ) )
          {
@@ -688,7 +688,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[66] = 1;
+            skipFlags[66] = 1;
          }
          // Text-column operators for filter 3, using slots 67 to 72.
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV215Polizas_dvds_39_pctable_polizamonedacodigo3)) ) )
@@ -697,7 +697,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[67] = 1;
+            skipFlags[67] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV215Polizas_dvds_39_pctable_polizamonedacodigo3)) ) )
          {
@@ -705,7 +705,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[68] = 1;
+            skipFlags[68] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV216Polizas_dvds_40_pctable_polizacontratantecodidentificador3)) ) )
          {
@@ -713,7 +713,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[69] = 1;
+            skipFlags[69] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV216Polizas_dvds_40_pctable_polizacontratantecodidentificador3)) ) )
          {
@@ -721,7 +721,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[70] = 1;
+            skipFlags[70] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV217Polizas_dvds_41_pctable_polizacontratantenombrecompleto3)) ) )
          {
@@ -729,7 +729,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[71] = 1;
+            skipFlags[71] = 1;
          }
          if ( ( AV204Polizas_dvds_28_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV217Polizas_dvds_41_pctable_polizacontratantenombrecompleto3)) ) )
          {
@@ -737,7 +737,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[72] = 1;
+            skipFlags[72] = 1;
          }
          // Column filters start here. They are independent of the dynamic filters and are ANDed
          // with them. Each date column has an inclusive from/to pair, and either end may be
@@ -748,7 +748,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[73] = 1;
+            skipFlags[73] = 1;
          }
          if ( ! (DateTime.MinValue==AV219Polizas_dvds_43_tfpctable_polizapolizafechaemision_to) )
          {
@@ -756,7 +756,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[74] = 1;
+            skipFlags[74] = 1;
          }
          // The typed-in number pattern is used only when no exact number has been selected. A
          // selection therefore always replaces the LIKE, so the two clauses never appear together.
@@ -766,7 +766,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[75] = 1;
+            skipFlags[75] = 1;
          }
          // An exact selected number is compared with = and is checked after the pattern clause.
          // Slots 75 and 76 make the pattern and exact-value parameters mutually exclusive.
@@ -776,7 +776,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[76] = 1;
+            skipFlags[76] = 1;
          }
          // Inclusive validity-start range, using slots 77 and 78.
          if ( ! (DateTime.MinValue==AV222Polizas_dvds_46_tfpctable_polizapolizavigenciadesde) )
@@ -785,7 +785,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[77] = 1;
+            skipFlags[77] = 1;
          }
          if ( ! (DateTime.MinValue==AV223Polizas_dvds_47_tfpctable_polizapolizavigenciadesde_to) )
          {
@@ -793,7 +793,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[78] = 1;
+            skipFlags[78] = 1;
          }
          // Inclusive validity-end range, using slots 79 and 80.
          if ( ! (DateTime.MinValue==AV224Polizas_dvds_48_tfpctable_polizapolizavigenciahasta) )
@@ -802,7 +802,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[79] = 1;
+            skipFlags[79] = 1;
          }
          if ( ! (DateTime.MinValue==AV225Polizas_dvds_49_tfpctable_polizapolizavigenciahasta_to) )
          {
@@ -810,7 +810,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[80] = 1;
+            skipFlags[80] = 1;
          }
          // Three-state selector: 1 keeps rows where the column is 1, 2 keeps rows where it is 0,
          // and any other value adds no condition. The comparison value is written into the text,
@@ -840,7 +840,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[81] = 1;
+            skipFlags[81] = 1;
          }
          // Exact party-code match, which takes priority over the pattern; slot 82.
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV229Polizas_dvds_53_tfpctable_polizacontratantecodidentificador_sel)) )
@@ -849,7 +849,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[82] = 1;
+            skipFlags[82] = 1;
          }
          // Party-name pattern, used only when no exact name is selected; slot 83.
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV231Polizas_dvds_55_tfpctable_polizacontratantenombrecompleto_sel)) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV230Polizas_dvds_54_tfpctable_polizacontratantenombrecompleto)) ) )
@@ -858,7 +858,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[83] = 1;
+            skipFlags[83] = 1;
          }
          // Exact party-name match, which takes priority over the pattern; slot 84.
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV231Polizas_dvds_55_tfpctable_polizacontratantenombrecompleto_sel)) )
@@ -867,7 +867,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[84] = 1;
+            skipFlags[84] = 1;
          }
          // Currency pattern, used only when no exact currency is selected; slot 85.
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV233Polizas_dvds_57_tfpctable_polizamonedacodigo_sel)) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV232Polizas_dvds_56_tfpctable_polizamonedacodigo)) ) )
@@ -876,7 +876,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[85] = 1;
+            skipFlags[85] = 1;
          }
          // Exact currency match, using slot 86, which is the last slot and the reason the array
          // holds 87 entries.
@@ -886,7 +886,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int18[86] = 1;
+            skipFlags[86] = 1;
          }
          // Participation values are inlined through ValueList in the same way as the status list.
          // It has no flag slot and adds no condition when the list is empty.
@@ -918,11 +918,11 @@ namespace GeneXus.Programs {
          // Rows are sorted by party code only, so rows that share a code come back in no
          // guaranteed order.
          scmdbuf = scmdbuf + sWhereString + " ORDER BY [ContratanteCodIdentificador]";
-         GXv_Object19[0] = scmdbuf;
+         result[0] = scmdbuf;
          // The flags are returned by reference in the same array that was filled above. The caller
          // reads slot n to decide whether parameter n is bound.
-         GXv_Object19[1] = GXv_int18;
-         return GXv_Object19 ;
+         result[1] = skipFlags;
+         return result ;
       }
 
    }

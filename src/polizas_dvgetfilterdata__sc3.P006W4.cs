@@ -92,11 +92,11 @@ namespace GeneXus.Programs {
 		{
 			string sWhereString = "";
 			string scmdbuf;
-			short[] GXv_int5;
+			short[] skipFlags;
 			// There is one slot per named parameter, in the order the caller declares them. A slot
 			// set to 1 means that parameter's clause was not emitted, so its value must be
 			// dropped.
-			GXv_int5 = new short [87] ;
+			skipFlags = new short [87] ;
 			scmdbuf = "SELECT [SesionId], [aPolizaEndosoNumero], [ContratanteNombreCompleto], [PolizaCoaseguro], [PolizaRenovacion], [PolizaParticipacion], [PolizaReaseguroFacultativo], [ContratanteCodIdentificador], [MonedaCodigo], [PolizaVigenciaHasta], [PolizaVigenciaDesde], [PolizaFechaEmision], [aPolizaNumero], [PolizaEstado], [Secuencia] FROM [PCTable_Poliza]";
 			// The working table holds rows for many sessions, and this keeps the query to the
 			// current one.
@@ -114,7 +114,7 @@ namespace GeneXus.Programs {
 			{
 				// From here on, every else branch flags the matching parameter slot as unused.
 				// Each slot number is fixed to the clause written just above it.
-				GXv_int5[1] = 1;
+				skipFlags[1] = 1;
 			}
 			// For text columns, operator 0 is a LIKE on the prepared lV value exactly as given.
 			// Operator 1 puts a '%' wildcard in front of it.
@@ -124,7 +124,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[2] = 1;
+				skipFlags[2] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV180Polizas_dvds_4_pctable_polizaapolizanumero1)) > 0 ) )
 			{
@@ -132,7 +132,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[3] = 1;
+				skipFlags[3] = 1;
 			}
 			// For date columns, DateTime.MinValue means not entered. Operators 0, 1 and 2 map to
 			// <, = and >.
@@ -142,7 +142,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[4] = 1;
+				skipFlags[4] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ! (DateTime.MinValue==AV181Polizas_dvds_5_pctable_polizapolizafechaemision1) )
 			{
@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[5] = 1;
+				skipFlags[5] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 2 ) && ! (DateTime.MinValue==AV181Polizas_dvds_5_pctable_polizapolizafechaemision1) )
 			{
@@ -158,7 +158,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[6] = 1;
+				skipFlags[6] = 1;
 			}
 			// Operator 3 is a range. This lower bound (>=) and the following upper bound (<=) are
 			// tested and flagged separately, so an open-ended range is allowed. For example, a
@@ -169,7 +169,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[7] = 1;
+				skipFlags[7] = 1;
 			}
 			// This upper bound uses the separate _to value. It is emitted only when the operator
 			// is 3, never for operators 0 to 2.
@@ -179,7 +179,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[8] = 1;
+				skipFlags[8] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 0 ) && ! (DateTime.MinValue==AV183Polizas_dvds_7_pctable_polizapolizavigenciadesde1) )
 			{
@@ -187,7 +187,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[9] = 1;
+				skipFlags[9] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ! (DateTime.MinValue==AV183Polizas_dvds_7_pctable_polizapolizavigenciadesde1) )
 			{
@@ -195,7 +195,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[10] = 1;
+				skipFlags[10] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 2 ) && ! (DateTime.MinValue==AV183Polizas_dvds_7_pctable_polizapolizavigenciadesde1) )
 			{
@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[11] = 1;
+				skipFlags[11] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 3 ) && ! (DateTime.MinValue==AV183Polizas_dvds_7_pctable_polizapolizavigenciadesde1) )
 			{
@@ -211,7 +211,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[12] = 1;
+				skipFlags[12] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 3 ) && ! (DateTime.MinValue==AV184Polizas_dvds_8_pctable_polizapolizavigenciadesde_to1) )
 			{
@@ -219,7 +219,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[13] = 1;
+				skipFlags[13] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 0 ) && ! (DateTime.MinValue==AV185Polizas_dvds_9_pctable_polizapolizavigenciahasta1) )
 			{
@@ -227,7 +227,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[14] = 1;
+				skipFlags[14] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ! (DateTime.MinValue==AV185Polizas_dvds_9_pctable_polizapolizavigenciahasta1) )
 			{
@@ -235,7 +235,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[15] = 1;
+				skipFlags[15] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 2 ) && ! (DateTime.MinValue==AV185Polizas_dvds_9_pctable_polizapolizavigenciahasta1) )
 			{
@@ -243,7 +243,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[16] = 1;
+				skipFlags[16] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 3 ) && ! (DateTime.MinValue==AV185Polizas_dvds_9_pctable_polizapolizavigenciahasta1) )
 			{
@@ -251,7 +251,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[17] = 1;
+				skipFlags[17] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 3 ) && ! (DateTime.MinValue==AV186Polizas_dvds_10_pctable_polizapolizavigenciahasta_to1) )
 			{
@@ -259,7 +259,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[18] = 1;
+				skipFlags[18] = 1;
 			}
 			// The currency code has only the two text operators. Any other operator value adds
 			// nothing.
@@ -269,7 +269,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[19] = 1;
+				skipFlags[19] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAMONEDACODIGO") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV187Polizas_dvds_11_pctable_polizamonedacodigo1)) > 0 ) )
 			{
@@ -277,7 +277,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[20] = 1;
+				skipFlags[20] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV188Polizas_dvds_12_pctable_polizacontratantecodidentificador1)) > 0 ) )
 			{
@@ -285,7 +285,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[21] = 1;
+				skipFlags[21] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV188Polizas_dvds_12_pctable_polizacontratantecodidentificador1)) > 0 ) )
 			{
@@ -293,7 +293,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[22] = 1;
+				skipFlags[22] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV189Polizas_dvds_13_pctable_polizacontratantenombrecompleto1)) > 0 ) )
 			{
@@ -301,7 +301,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[23] = 1;
+				skipFlags[23] = 1;
 			}
 			if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 && ( AV178Polizas_dvds_2_dynamicfiltersoperator1 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV189Polizas_dvds_13_pctable_polizacontratantenombrecompleto1)) > 0 ) )
 			{
@@ -309,7 +309,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[24] = 1;
+				skipFlags[24] = 1;
 			}
 			// Row 2 repeats row 1's rules exactly, with its own parameters and slot numbers 25 to
 			// 48.
@@ -319,7 +319,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[25] = 1;
+				skipFlags[25] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV194Polizas_dvds_18_pctable_polizaapolizanumero2)) > 0 ) )
 			{
@@ -327,7 +327,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[26] = 1;
+				skipFlags[26] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV194Polizas_dvds_18_pctable_polizaapolizanumero2)) > 0 ) )
 			{
@@ -335,7 +335,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[27] = 1;
+				skipFlags[27] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ! (DateTime.MinValue==AV195Polizas_dvds_19_pctable_polizapolizafechaemision2) )
 			{
@@ -343,7 +343,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[28] = 1;
+				skipFlags[28] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ! (DateTime.MinValue==AV195Polizas_dvds_19_pctable_polizapolizafechaemision2) )
 			{
@@ -351,7 +351,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[29] = 1;
+				skipFlags[29] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 2 ) && ! (DateTime.MinValue==AV195Polizas_dvds_19_pctable_polizapolizafechaemision2) )
 			{
@@ -359,7 +359,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[30] = 1;
+				skipFlags[30] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ! (DateTime.MinValue==AV195Polizas_dvds_19_pctable_polizapolizafechaemision2) )
 			{
@@ -367,7 +367,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[31] = 1;
+				skipFlags[31] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ! (DateTime.MinValue==AV196Polizas_dvds_20_pctable_polizapolizafechaemision_to2) )
 			{
@@ -375,7 +375,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[32] = 1;
+				skipFlags[32] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ! (DateTime.MinValue==AV197Polizas_dvds_21_pctable_polizapolizavigenciadesde2) )
 			{
@@ -383,7 +383,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[33] = 1;
+				skipFlags[33] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ! (DateTime.MinValue==AV197Polizas_dvds_21_pctable_polizapolizavigenciadesde2) )
 			{
@@ -391,7 +391,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[34] = 1;
+				skipFlags[34] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 2 ) && ! (DateTime.MinValue==AV197Polizas_dvds_21_pctable_polizapolizavigenciadesde2) )
 			{
@@ -399,7 +399,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[35] = 1;
+				skipFlags[35] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ! (DateTime.MinValue==AV197Polizas_dvds_21_pctable_polizapolizavigenciadesde2) )
 			{
@@ -407,7 +407,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[36] = 1;
+				skipFlags[36] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ! (DateTime.MinValue==AV198Polizas_dvds_22_pctable_polizapolizavigenciadesde_to2) )
 			{
@@ -415,7 +415,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[37] = 1;
+				skipFlags[37] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ! (DateTime.MinValue==AV199Polizas_dvds_23_pctable_polizapolizavigenciahasta2) )
 			{
@@ -423,7 +423,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[38] = 1;
+				skipFlags[38] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ! (DateTime.MinValue==AV199Polizas_dvds_23_pctable_polizapolizavigenciahasta2) )
 			{
@@ -431,7 +431,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[39] = 1;
+				skipFlags[39] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 2 ) && ! (DateTime.MinValue==AV199Polizas_dvds_23_pctable_polizapolizavigenciahasta2) )
 			{
@@ -439,7 +439,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[40] = 1;
+				skipFlags[40] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ! (DateTime.MinValue==AV199Polizas_dvds_23_pctable_polizapolizavigenciahasta2) )
 			{
@@ -447,7 +447,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[41] = 1;
+				skipFlags[41] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 3 ) && ! (DateTime.MinValue==AV200Polizas_dvds_24_pctable_polizapolizavigenciahasta_to2) )
 			{
@@ -455,7 +455,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[42] = 1;
+				skipFlags[42] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV201Polizas_dvds_25_pctable_polizamonedacodigo2)) > 0 ) )
 			{
@@ -463,7 +463,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[43] = 1;
+				skipFlags[43] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV201Polizas_dvds_25_pctable_polizamonedacodigo2)) > 0 ) )
 			{
@@ -471,7 +471,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[44] = 1;
+				skipFlags[44] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV202Polizas_dvds_26_pctable_polizacontratantecodidentificador2)) > 0 ) )
 			{
@@ -479,7 +479,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[45] = 1;
+				skipFlags[45] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV202Polizas_dvds_26_pctable_polizacontratantecodidentificador2)) > 0 ) )
 			{
@@ -487,7 +487,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[46] = 1;
+				skipFlags[46] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV203Polizas_dvds_27_pctable_polizacontratantenombrecompleto2)) > 0 ) )
 			{
@@ -495,7 +495,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[47] = 1;
+				skipFlags[47] = 1;
 			}
 			if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV192Polizas_dvds_16_dynamicfiltersoperator2 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV203Polizas_dvds_27_pctable_polizacontratantenombrecompleto2)) > 0 ) )
 			{
@@ -503,7 +503,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[48] = 1;
+				skipFlags[48] = 1;
 			}
 			// Row 3 repeats row 1's rules with slot numbers 49 to 72.
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAESTADO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( AV207Polizas_dvds_31_pctable_polizapolizaestado3 != 0 ) )
@@ -512,7 +512,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[49] = 1;
+				skipFlags[49] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV208Polizas_dvds_32_pctable_polizaapolizanumero3)) > 0 ) )
 			{
@@ -520,7 +520,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[50] = 1;
+				skipFlags[50] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV208Polizas_dvds_32_pctable_polizaapolizanumero3)) > 0 ) )
 			{
@@ -528,7 +528,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[51] = 1;
+				skipFlags[51] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ! (DateTime.MinValue==AV209Polizas_dvds_33_pctable_polizapolizafechaemision3) )
 			{
@@ -536,7 +536,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[52] = 1;
+				skipFlags[52] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ! (DateTime.MinValue==AV209Polizas_dvds_33_pctable_polizapolizafechaemision3) )
 			{
@@ -544,7 +544,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[53] = 1;
+				skipFlags[53] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 2 ) && ! (DateTime.MinValue==AV209Polizas_dvds_33_pctable_polizapolizafechaemision3) )
 			{
@@ -552,7 +552,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[54] = 1;
+				skipFlags[54] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ! (DateTime.MinValue==AV209Polizas_dvds_33_pctable_polizapolizafechaemision3) )
 			{
@@ -560,7 +560,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[55] = 1;
+				skipFlags[55] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ! (DateTime.MinValue==AV210Polizas_dvds_34_pctable_polizapolizafechaemision_to3) )
 			{
@@ -568,7 +568,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[56] = 1;
+				skipFlags[56] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ! (DateTime.MinValue==AV211Polizas_dvds_35_pctable_polizapolizavigenciadesde3) )
 			{
@@ -576,7 +576,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[57] = 1;
+				skipFlags[57] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ! (DateTime.MinValue==AV211Polizas_dvds_35_pctable_polizapolizavigenciadesde3) )
 			{
@@ -584,7 +584,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[58] = 1;
+				skipFlags[58] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 2 ) && ! (DateTime.MinValue==AV211Polizas_dvds_35_pctable_polizapolizavigenciadesde3) )
 			{
@@ -592,7 +592,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[59] = 1;
+				skipFlags[59] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ! (DateTime.MinValue==AV211Polizas_dvds_35_pctable_polizapolizavigenciadesde3) )
 			{
@@ -600,7 +600,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[60] = 1;
+				skipFlags[60] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ! (DateTime.MinValue==AV212Polizas_dvds_36_pctable_polizapolizavigenciadesde_to3) )
 			{
@@ -608,7 +608,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[61] = 1;
+				skipFlags[61] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ! (DateTime.MinValue==AV213Polizas_dvds_37_pctable_polizapolizavigenciahasta3) )
 			{
@@ -616,7 +616,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[62] = 1;
+				skipFlags[62] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ! (DateTime.MinValue==AV213Polizas_dvds_37_pctable_polizapolizavigenciahasta3) )
 			{
@@ -624,7 +624,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[63] = 1;
+				skipFlags[63] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 2 ) && ! (DateTime.MinValue==AV213Polizas_dvds_37_pctable_polizapolizavigenciahasta3) )
 			{
@@ -632,7 +632,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[64] = 1;
+				skipFlags[64] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ! (DateTime.MinValue==AV213Polizas_dvds_37_pctable_polizapolizavigenciahasta3) )
 			{
@@ -640,7 +640,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[65] = 1;
+				skipFlags[65] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 3 ) && ! (DateTime.MinValue==AV214Polizas_dvds_38_pctable_polizapolizavigenciahasta_to3) )
 			{
@@ -648,7 +648,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[66] = 1;
+				skipFlags[66] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV215Polizas_dvds_39_pctable_polizamonedacodigo3)) > 0 ) )
 			{
@@ -656,7 +656,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[67] = 1;
+				skipFlags[67] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV215Polizas_dvds_39_pctable_polizamonedacodigo3)) > 0 ) )
 			{
@@ -664,7 +664,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[68] = 1;
+				skipFlags[68] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV216Polizas_dvds_40_pctable_polizacontratantecodidentificador3)) > 0 ) )
 			{
@@ -672,7 +672,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[69] = 1;
+				skipFlags[69] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV216Polizas_dvds_40_pctable_polizacontratantecodidentificador3)) > 0 ) )
 			{
@@ -680,7 +680,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[70] = 1;
+				skipFlags[70] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV217Polizas_dvds_41_pctable_polizacontratantenombrecompleto3)) > 0 ) )
 			{
@@ -688,7 +688,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[71] = 1;
+				skipFlags[71] = 1;
 			}
 			if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) && ( AV206Polizas_dvds_30_dynamicfiltersoperator3 == 1 ) && ( StringUtil.Len( StringUtil.RTrim( AV217Polizas_dvds_41_pctable_polizacontratantenombrecompleto3)) > 0 ) )
 			{
@@ -696,7 +696,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[72] = 1;
+				skipFlags[72] = 1;
 			}
 			// Column filters below apply whatever the condition rows are, so the same column can
 			// be constrained twice. For example, a row 1 emission-date '>' and this '>=' are
@@ -707,7 +707,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[73] = 1;
+				skipFlags[73] = 1;
 			}
 			if ( ! (DateTime.MinValue==AV219Polizas_dvds_43_tfpctable_polizapolizafechaemision_to) )
 			{
@@ -715,7 +715,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[74] = 1;
+				skipFlags[74] = 1;
 			}
 			// An exact selection (_sel) takes precedence over the typed LIKE text. The LIKE clause
 			// is added only when the selection is empty, so the two never appear together.
@@ -725,7 +725,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[75] = 1;
+				skipFlags[75] = 1;
 			}
 			// An exact selection compares with = and uses no wildcard.
 			if ( ( StringUtil.Len( StringUtil.RTrim( AV221Polizas_dvds_45_tfpctable_polizaapolizanumero_sel)) > 0 ) )
@@ -734,7 +734,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[76] = 1;
+				skipFlags[76] = 1;
 			}
 			if ( ! (DateTime.MinValue==AV222Polizas_dvds_46_tfpctable_polizapolizavigenciadesde) )
 			{
@@ -742,7 +742,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[77] = 1;
+				skipFlags[77] = 1;
 			}
 			if ( ! (DateTime.MinValue==AV223Polizas_dvds_47_tfpctable_polizapolizavigenciadesde_to) )
 			{
@@ -750,7 +750,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[78] = 1;
+				skipFlags[78] = 1;
 			}
 			if ( ! (DateTime.MinValue==AV224Polizas_dvds_48_tfpctable_polizapolizavigenciahasta) )
 			{
@@ -758,7 +758,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[79] = 1;
+				skipFlags[79] = 1;
 			}
 			if ( ! (DateTime.MinValue==AV225Polizas_dvds_49_tfpctable_polizapolizavigenciahasta_to) )
 			{
@@ -766,7 +766,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[80] = 1;
+				skipFlags[80] = 1;
 			}
 			// This is a three-state flag filter: 1 keeps rows with the flag set, 2 keeps rows with
 			// the flag cleared, and any other value means no filter.
@@ -792,7 +792,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[81] = 1;
+				skipFlags[81] = 1;
 			}
 			if ( ( StringUtil.Len( StringUtil.RTrim( AV229Polizas_dvds_53_tfpctable_polizacontratantecodidentificador_sel)) > 0 ) )
 			{
@@ -800,7 +800,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[82] = 1;
+				skipFlags[82] = 1;
 			}
 			// The policyholder name follows the same _sel-over-LIKE rule.
 			if ( ( StringUtil.Len( StringUtil.RTrim( AV231Polizas_dvds_55_tfpctable_polizacontratantenombrecompleto_sel)) == 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV230Polizas_dvds_54_tfpctable_polizacontratantenombrecompleto)) > 0 ) )
@@ -809,7 +809,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[83] = 1;
+				skipFlags[83] = 1;
 			}
 			if ( ( StringUtil.Len( StringUtil.RTrim( AV231Polizas_dvds_55_tfpctable_polizacontratantenombrecompleto_sel)) > 0 ) )
 			{
@@ -817,7 +817,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[84] = 1;
+				skipFlags[84] = 1;
 			}
 			// The currency code follows the same _sel-over-LIKE rule. Its slots, 85 and 86, are
 			// the last ones, which is why the array holds 87 entries.
@@ -827,7 +827,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[85] = 1;
+				skipFlags[85] = 1;
 			}
 			if ( ( StringUtil.Len( StringUtil.RTrim( AV233Polizas_dvds_57_tfpctable_polizamonedacodigo_sel)) > 0 ) )
 			{
@@ -835,7 +835,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXv_int5[86] = 1;
+				skipFlags[86] = 1;
 			}
 			// Participation values are inlined as an IN list in the same way as status, and are
 			// skipped when the list is empty.
@@ -869,7 +869,7 @@ namespace GeneXus.Programs {
 			scmdbuf += " ORDER BY [ContratanteNombreCompleto]";
 			// The caller gets the SQL text and the skip flags, and must bind only the parameters
 			// whose slot is still 0.
-			return new Object[] { scmdbuf, GXv_int5} ;
+			return new Object[] { scmdbuf, skipFlags} ;
 		}
 
 	}

@@ -104,10 +104,10 @@ namespace GeneXus.Programs {
          // parameter is not in the text, skip it". If a slot is renumbered or a new condition
          // reuses a number, the wrong parameter is skipped and the command receives a placeholder
          // it does not declare, or misses one it does.
-         short[] GXv_int11 = new short[87];
+         short[] skipFlags = new short[87];
          // Element 0 holds the command text and element 1 holds the flag array; callers read them
          // by position, so the order must not change.
-         Object[] GXv_Object12 = new Object[2];
+         Object[] result = new Object[2];
          // Every selected column is listed by name, so the column order here is the order in which
          // the reader sees the fields; adding or moving a column shifts every later field
          // position.
@@ -141,17 +141,17 @@ namespace GeneXus.Programs {
                {
                   // The value is empty, so the placeholder is not in the text and its parameter
                   // must be skipped.
-                  GXv_int11[1] = 1;
+                  skipFlags[1] = 1;
                }
             }
             else
             {
-               GXv_int11[1] = 1;
+               skipFlags[1] = 1;
             }
          }
          else
          {
-            GXv_int11[1] = 1;
+            skipFlags[1] = 1;
          }
          // Policy number: operator 0 compares with LIKE against the prepared "lV" parameter, so
          // the match pattern comes from how that value was built by the caller, not from this
@@ -168,17 +168,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[2] = 1;
+                  skipFlags[2] = 1;
                }
             }
             else
             {
-               GXv_int11[2] = 1;
+               skipFlags[2] = 1;
             }
          }
          else
          {
-            GXv_int11[2] = 1;
+            skipFlags[2] = 1;
          }
          // Same selector with operator 1. The two blocks for one field are mutually exclusive
          // through the operator value, so at most one of the two placeholders ever appears and the
@@ -195,17 +195,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[3] = 1;
+                  skipFlags[3] = 1;
                }
             }
             else
             {
-               GXv_int11[3] = 1;
+               skipFlags[3] = 1;
             }
          }
          else
          {
-            GXv_int11[3] = 1;
+            skipFlags[3] = 1;
          }
          // Issue date operators: 0 is "<", 1 is "=", 2 is ">", and 3 is a range. Operators outside
          // 0 to 3 add nothing and flag every slot of this field.
@@ -220,17 +220,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[4] = 1;
+                  skipFlags[4] = 1;
                }
             }
             else
             {
-               GXv_int11[4] = 1;
+               skipFlags[4] = 1;
             }
          }
          else
          {
-            GXv_int11[4] = 1;
+            skipFlags[4] = 1;
          }
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
          {
@@ -242,17 +242,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[5] = 1;
+                  skipFlags[5] = 1;
                }
             }
             else
             {
-               GXv_int11[5] = 1;
+               skipFlags[5] = 1;
             }
          }
          else
          {
-            GXv_int11[5] = 1;
+            skipFlags[5] = 1;
          }
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
          {
@@ -264,17 +264,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[6] = 1;
+                  skipFlags[6] = 1;
                }
             }
             else
             {
-               GXv_int11[6] = 1;
+               skipFlags[6] = 1;
             }
          }
          else
          {
-            GXv_int11[6] = 1;
+            skipFlags[6] = 1;
          }
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
          {
@@ -290,17 +290,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[7] = 1;
+                  skipFlags[7] = 1;
                }
             }
             else
             {
-               GXv_int11[7] = 1;
+               skipFlags[7] = 1;
             }
          }
          else
          {
-            GXv_int11[7] = 1;
+            skipFlags[7] = 1;
          }
          // Upper half of the operator 3 range, read from the separate "_to" value; it is
          // inclusive, so a policy issued exactly on the end date is kept.
@@ -316,17 +316,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[8] = 1;
+                  skipFlags[8] = 1;
                }
             }
             else
             {
-               GXv_int11[8] = 1;
+               skipFlags[8] = 1;
             }
          }
          else
          {
-            GXv_int11[8] = 1;
+            skipFlags[8] = 1;
          }
          // Validity start date follows the same operator scheme as issue date: 0 "<", 1 "=", 2
          // ">", 3 inclusive range.
@@ -340,17 +340,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[9] = 1;
+                  skipFlags[9] = 1;
                }
             }
             else
             {
-               GXv_int11[9] = 1;
+               skipFlags[9] = 1;
             }
          }
          else
          {
-            GXv_int11[9] = 1;
+            skipFlags[9] = 1;
          }
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
          {
@@ -362,17 +362,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[10] = 1;
+                  skipFlags[10] = 1;
                }
             }
             else
             {
-               GXv_int11[10] = 1;
+               skipFlags[10] = 1;
             }
          }
          else
          {
-            GXv_int11[10] = 1;
+            skipFlags[10] = 1;
          }
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
          {
@@ -384,17 +384,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[11] = 1;
+                  skipFlags[11] = 1;
                }
             }
             else
             {
-               GXv_int11[11] = 1;
+               skipFlags[11] = 1;
             }
          }
          else
          {
-            GXv_int11[11] = 1;
+            skipFlags[11] = 1;
          }
          // Lower bound of the validity-start range; the upper bound block below uses its own "_to"
          // value and its own slot.
@@ -408,17 +408,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[12] = 1;
+                  skipFlags[12] = 1;
                }
             }
             else
             {
-               GXv_int11[12] = 1;
+               skipFlags[12] = 1;
             }
          }
          else
          {
-            GXv_int11[12] = 1;
+            skipFlags[12] = 1;
          }
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
          {
@@ -430,17 +430,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[13] = 1;
+                  skipFlags[13] = 1;
                }
             }
             else
             {
-               GXv_int11[13] = 1;
+               skipFlags[13] = 1;
             }
          }
          else
          {
-            GXv_int11[13] = 1;
+            skipFlags[13] = 1;
          }
          // Validity end date follows the same scheme as the other two date fields.
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
@@ -453,17 +453,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[14] = 1;
+                  skipFlags[14] = 1;
                }
             }
             else
             {
-               GXv_int11[14] = 1;
+               skipFlags[14] = 1;
             }
          }
          else
          {
-            GXv_int11[14] = 1;
+            skipFlags[14] = 1;
          }
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
          {
@@ -475,17 +475,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[15] = 1;
+                  skipFlags[15] = 1;
                }
             }
             else
             {
-               GXv_int11[15] = 1;
+               skipFlags[15] = 1;
             }
          }
          else
          {
-            GXv_int11[15] = 1;
+            skipFlags[15] = 1;
          }
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
          {
@@ -497,17 +497,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[16] = 1;
+                  skipFlags[16] = 1;
                }
             }
             else
             {
-               GXv_int11[16] = 1;
+               skipFlags[16] = 1;
             }
          }
          else
          {
-            GXv_int11[16] = 1;
+            skipFlags[16] = 1;
          }
          // Operator 3 for validity end: this block and the next form the range and are flagged
          // independently.
@@ -521,17 +521,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[17] = 1;
+                  skipFlags[17] = 1;
                }
             }
             else
             {
-               GXv_int11[17] = 1;
+               skipFlags[17] = 1;
             }
          }
          else
          {
-            GXv_int11[17] = 1;
+            skipFlags[17] = 1;
          }
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
          {
@@ -543,17 +543,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[18] = 1;
+                  skipFlags[18] = 1;
                }
             }
             else
             {
-               GXv_int11[18] = 1;
+               skipFlags[18] = 1;
             }
          }
          else
          {
-            GXv_int11[18] = 1;
+            skipFlags[18] = 1;
          }
          // Currency code: operator 0 is a plain LIKE on the prepared value, operator 1 puts '%' in
          // front. No other operator filters currency.
@@ -567,17 +567,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[19] = 1;
+                  skipFlags[19] = 1;
                }
             }
             else
             {
-               GXv_int11[19] = 1;
+               skipFlags[19] = 1;
             }
          }
          else
          {
-            GXv_int11[19] = 1;
+            skipFlags[19] = 1;
          }
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
          {
@@ -589,17 +589,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[20] = 1;
+                  skipFlags[20] = 1;
                }
             }
             else
             {
-               GXv_int11[20] = 1;
+               skipFlags[20] = 1;
             }
          }
          else
          {
-            GXv_int11[20] = 1;
+            skipFlags[20] = 1;
          }
          // Policyholder identifier: same two LIKE forms as policy number and currency.
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 )
@@ -612,17 +612,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[21] = 1;
+                  skipFlags[21] = 1;
                }
             }
             else
             {
-               GXv_int11[21] = 1;
+               skipFlags[21] = 1;
             }
          }
          else
          {
-            GXv_int11[21] = 1;
+            skipFlags[21] = 1;
          }
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 )
          {
@@ -634,17 +634,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[22] = 1;
+                  skipFlags[22] = 1;
                }
             }
             else
             {
-               GXv_int11[22] = 1;
+               skipFlags[22] = 1;
             }
          }
          else
          {
-            GXv_int11[22] = 1;
+            skipFlags[22] = 1;
          }
          // Policyholder full name: same two LIKE forms; empty or space-only input adds nothing.
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 )
@@ -657,17 +657,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[23] = 1;
+                  skipFlags[23] = 1;
                }
             }
             else
             {
-               GXv_int11[23] = 1;
+               skipFlags[23] = 1;
             }
          }
          else
          {
-            GXv_int11[23] = 1;
+            skipFlags[23] = 1;
          }
          if ( StringUtil.StrCmp(AV177Polizas_dvds_1_dynamicfiltersselector1, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 )
          {
@@ -679,17 +679,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[24] = 1;
+                  skipFlags[24] = 1;
                }
             }
             else
             {
-               GXv_int11[24] = 1;
+               skipFlags[24] = 1;
             }
          }
          else
          {
-            GXv_int11[24] = 1;
+            skipFlags[24] = 1;
          }
          // Second user-chosen filter. It applies only when its enabled flag is true; when false,
          // every one of its slots is flagged even if a selector and value are still filled in.
@@ -704,17 +704,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[25] = 1;
+                  skipFlags[25] = 1;
                }
             }
             else
             {
-               GXv_int11[25] = 1;
+               skipFlags[25] = 1;
             }
          }
          else
          {
-            GXv_int11[25] = 1;
+            skipFlags[25] = 1;
          }
          // Policy number in the second filter, operator 0, plain LIKE.
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) )
@@ -727,17 +727,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[26] = 1;
+                  skipFlags[26] = 1;
                }
             }
             else
             {
-               GXv_int11[26] = 1;
+               skipFlags[26] = 1;
             }
          }
          else
          {
-            GXv_int11[26] = 1;
+            skipFlags[26] = 1;
          }
          // Policy number in the second filter, operator 1, with a leading '%'.
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) )
@@ -750,17 +750,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[27] = 1;
+                  skipFlags[27] = 1;
                }
             }
             else
             {
-               GXv_int11[27] = 1;
+               skipFlags[27] = 1;
             }
          }
          else
          {
-            GXv_int11[27] = 1;
+            skipFlags[27] = 1;
          }
          // Issue date in the second filter with the same operator meanings as in the first filter.
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) )
@@ -773,17 +773,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[28] = 1;
+                  skipFlags[28] = 1;
                }
             }
             else
             {
-               GXv_int11[28] = 1;
+               skipFlags[28] = 1;
             }
          }
          else
          {
-            GXv_int11[28] = 1;
+            skipFlags[28] = 1;
          }
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) )
          {
@@ -795,17 +795,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[29] = 1;
+                  skipFlags[29] = 1;
                }
             }
             else
             {
-               GXv_int11[29] = 1;
+               skipFlags[29] = 1;
             }
          }
          else
          {
-            GXv_int11[29] = 1;
+            skipFlags[29] = 1;
          }
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) )
          {
@@ -817,17 +817,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[30] = 1;
+                  skipFlags[30] = 1;
                }
             }
             else
             {
-               GXv_int11[30] = 1;
+               skipFlags[30] = 1;
             }
          }
          else
          {
-            GXv_int11[30] = 1;
+            skipFlags[30] = 1;
          }
          // Lower bound of the second filter's issue date range; upper bound follows with its own
          // "_to" value.
@@ -841,17 +841,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[31] = 1;
+                  skipFlags[31] = 1;
                }
             }
             else
             {
-               GXv_int11[31] = 1;
+               skipFlags[31] = 1;
             }
          }
          else
          {
-            GXv_int11[31] = 1;
+            skipFlags[31] = 1;
          }
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) )
          {
@@ -863,17 +863,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[32] = 1;
+                  skipFlags[32] = 1;
                }
             }
             else
             {
-               GXv_int11[32] = 1;
+               skipFlags[32] = 1;
             }
          }
          else
          {
-            GXv_int11[32] = 1;
+            skipFlags[32] = 1;
          }
          // Validity start in the second filter.
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) )
@@ -886,17 +886,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[33] = 1;
+                  skipFlags[33] = 1;
                }
             }
             else
             {
-               GXv_int11[33] = 1;
+               skipFlags[33] = 1;
             }
          }
          else
          {
-            GXv_int11[33] = 1;
+            skipFlags[33] = 1;
          }
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) )
          {
@@ -908,17 +908,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[34] = 1;
+                  skipFlags[34] = 1;
                }
             }
             else
             {
-               GXv_int11[34] = 1;
+               skipFlags[34] = 1;
             }
          }
          else
          {
-            GXv_int11[34] = 1;
+            skipFlags[34] = 1;
          }
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) )
          {
@@ -930,17 +930,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[35] = 1;
+                  skipFlags[35] = 1;
                }
             }
             else
             {
-               GXv_int11[35] = 1;
+               skipFlags[35] = 1;
             }
          }
          else
          {
-            GXv_int11[35] = 1;
+            skipFlags[35] = 1;
          }
          // Lower bound of the second filter's validity start range.
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) )
@@ -953,17 +953,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[36] = 1;
+                  skipFlags[36] = 1;
                }
             }
             else
             {
-               GXv_int11[36] = 1;
+               skipFlags[36] = 1;
             }
          }
          else
          {
-            GXv_int11[36] = 1;
+            skipFlags[36] = 1;
          }
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) )
          {
@@ -975,17 +975,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[37] = 1;
+                  skipFlags[37] = 1;
                }
             }
             else
             {
-               GXv_int11[37] = 1;
+               skipFlags[37] = 1;
             }
          }
          else
          {
-            GXv_int11[37] = 1;
+            skipFlags[37] = 1;
          }
          // Validity end in the second filter.
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) )
@@ -998,17 +998,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[38] = 1;
+                  skipFlags[38] = 1;
                }
             }
             else
             {
-               GXv_int11[38] = 1;
+               skipFlags[38] = 1;
             }
          }
          else
          {
-            GXv_int11[38] = 1;
+            skipFlags[38] = 1;
          }
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) )
          {
@@ -1020,17 +1020,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[39] = 1;
+                  skipFlags[39] = 1;
                }
             }
             else
             {
-               GXv_int11[39] = 1;
+               skipFlags[39] = 1;
             }
          }
          else
          {
-            GXv_int11[39] = 1;
+            skipFlags[39] = 1;
          }
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) )
          {
@@ -1042,17 +1042,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[40] = 1;
+                  skipFlags[40] = 1;
                }
             }
             else
             {
-               GXv_int11[40] = 1;
+               skipFlags[40] = 1;
             }
          }
          else
          {
-            GXv_int11[40] = 1;
+            skipFlags[40] = 1;
          }
          // Lower bound of the second filter's validity end range.
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) )
@@ -1065,17 +1065,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[41] = 1;
+                  skipFlags[41] = 1;
                }
             }
             else
             {
-               GXv_int11[41] = 1;
+               skipFlags[41] = 1;
             }
          }
          else
          {
-            GXv_int11[41] = 1;
+            skipFlags[41] = 1;
          }
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) )
          {
@@ -1087,17 +1087,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[42] = 1;
+                  skipFlags[42] = 1;
                }
             }
             else
             {
-               GXv_int11[42] = 1;
+               skipFlags[42] = 1;
             }
          }
          else
          {
-            GXv_int11[42] = 1;
+            skipFlags[42] = 1;
          }
          // Currency in the second filter.
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) )
@@ -1110,17 +1110,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[43] = 1;
+                  skipFlags[43] = 1;
                }
             }
             else
             {
-               GXv_int11[43] = 1;
+               skipFlags[43] = 1;
             }
          }
          else
          {
-            GXv_int11[43] = 1;
+            skipFlags[43] = 1;
          }
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) )
          {
@@ -1132,17 +1132,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[44] = 1;
+                  skipFlags[44] = 1;
                }
             }
             else
             {
-               GXv_int11[44] = 1;
+               skipFlags[44] = 1;
             }
          }
          else
          {
-            GXv_int11[44] = 1;
+            skipFlags[44] = 1;
          }
          // Policyholder identifier in the second filter.
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) )
@@ -1155,17 +1155,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[45] = 1;
+                  skipFlags[45] = 1;
                }
             }
             else
             {
-               GXv_int11[45] = 1;
+               skipFlags[45] = 1;
             }
          }
          else
          {
-            GXv_int11[45] = 1;
+            skipFlags[45] = 1;
          }
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) )
          {
@@ -1177,17 +1177,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[46] = 1;
+                  skipFlags[46] = 1;
                }
             }
             else
             {
-               GXv_int11[46] = 1;
+               skipFlags[46] = 1;
             }
          }
          else
          {
-            GXv_int11[46] = 1;
+            skipFlags[46] = 1;
          }
          // Policyholder name in the second filter.
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) )
@@ -1200,17 +1200,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[47] = 1;
+                  skipFlags[47] = 1;
                }
             }
             else
             {
-               GXv_int11[47] = 1;
+               skipFlags[47] = 1;
             }
          }
          else
          {
-            GXv_int11[47] = 1;
+            skipFlags[47] = 1;
          }
          if ( AV190Polizas_dvds_14_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Polizas_dvds_15_dynamicfiltersselector2, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) )
          {
@@ -1222,17 +1222,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[48] = 1;
+                  skipFlags[48] = 1;
                }
             }
             else
             {
-               GXv_int11[48] = 1;
+               skipFlags[48] = 1;
             }
          }
          else
          {
-            GXv_int11[48] = 1;
+            skipFlags[48] = 1;
          }
          // Third user-chosen filter; like the second, nothing from it applies unless its enabled
          // flag is true. The three filters are combined with AND, so choosing the same field twice
@@ -1249,17 +1249,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[49] = 1;
+                  skipFlags[49] = 1;
                }
             }
             else
             {
-               GXv_int11[49] = 1;
+               skipFlags[49] = 1;
             }
          }
          else
          {
-            GXv_int11[49] = 1;
+            skipFlags[49] = 1;
          }
          // Policy number in the third filter, plain LIKE.
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) )
@@ -1272,17 +1272,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[50] = 1;
+                  skipFlags[50] = 1;
                }
             }
             else
             {
-               GXv_int11[50] = 1;
+               skipFlags[50] = 1;
             }
          }
          else
          {
-            GXv_int11[50] = 1;
+            skipFlags[50] = 1;
          }
          // Policy number in the third filter with a leading '%'.
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 ) )
@@ -1295,17 +1295,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[51] = 1;
+                  skipFlags[51] = 1;
                }
             }
             else
             {
-               GXv_int11[51] = 1;
+               skipFlags[51] = 1;
             }
          }
          else
          {
-            GXv_int11[51] = 1;
+            skipFlags[51] = 1;
          }
          // Issue date in the third filter.
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) )
@@ -1318,17 +1318,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[52] = 1;
+                  skipFlags[52] = 1;
                }
             }
             else
             {
-               GXv_int11[52] = 1;
+               skipFlags[52] = 1;
             }
          }
          else
          {
-            GXv_int11[52] = 1;
+            skipFlags[52] = 1;
          }
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) )
          {
@@ -1340,17 +1340,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[53] = 1;
+                  skipFlags[53] = 1;
                }
             }
             else
             {
-               GXv_int11[53] = 1;
+               skipFlags[53] = 1;
             }
          }
          else
          {
-            GXv_int11[53] = 1;
+            skipFlags[53] = 1;
          }
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) )
          {
@@ -1362,17 +1362,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[54] = 1;
+                  skipFlags[54] = 1;
                }
             }
             else
             {
-               GXv_int11[54] = 1;
+               skipFlags[54] = 1;
             }
          }
          else
          {
-            GXv_int11[54] = 1;
+            skipFlags[54] = 1;
          }
          // Lower bound of the third filter's issue date range.
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) )
@@ -1385,17 +1385,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[55] = 1;
+                  skipFlags[55] = 1;
                }
             }
             else
             {
-               GXv_int11[55] = 1;
+               skipFlags[55] = 1;
             }
          }
          else
          {
-            GXv_int11[55] = 1;
+            skipFlags[55] = 1;
          }
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 ) )
          {
@@ -1407,17 +1407,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[56] = 1;
+                  skipFlags[56] = 1;
                }
             }
             else
             {
-               GXv_int11[56] = 1;
+               skipFlags[56] = 1;
             }
          }
          else
          {
-            GXv_int11[56] = 1;
+            skipFlags[56] = 1;
          }
          // Validity start in the third filter.
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) )
@@ -1430,17 +1430,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[57] = 1;
+                  skipFlags[57] = 1;
                }
             }
             else
             {
-               GXv_int11[57] = 1;
+               skipFlags[57] = 1;
             }
          }
          else
          {
-            GXv_int11[57] = 1;
+            skipFlags[57] = 1;
          }
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) )
          {
@@ -1452,17 +1452,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[58] = 1;
+                  skipFlags[58] = 1;
                }
             }
             else
             {
-               GXv_int11[58] = 1;
+               skipFlags[58] = 1;
             }
          }
          else
          {
-            GXv_int11[58] = 1;
+            skipFlags[58] = 1;
          }
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) )
          {
@@ -1474,17 +1474,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[59] = 1;
+                  skipFlags[59] = 1;
                }
             }
             else
             {
-               GXv_int11[59] = 1;
+               skipFlags[59] = 1;
             }
          }
          else
          {
-            GXv_int11[59] = 1;
+            skipFlags[59] = 1;
          }
          // Lower bound of the third filter's validity start range.
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) )
@@ -1497,17 +1497,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[60] = 1;
+                  skipFlags[60] = 1;
                }
             }
             else
             {
-               GXv_int11[60] = 1;
+               skipFlags[60] = 1;
             }
          }
          else
          {
-            GXv_int11[60] = 1;
+            skipFlags[60] = 1;
          }
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 ) )
          {
@@ -1519,17 +1519,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[61] = 1;
+                  skipFlags[61] = 1;
                }
             }
             else
             {
-               GXv_int11[61] = 1;
+               skipFlags[61] = 1;
             }
          }
          else
          {
-            GXv_int11[61] = 1;
+            skipFlags[61] = 1;
          }
          // Validity end in the third filter.
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) )
@@ -1542,17 +1542,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[62] = 1;
+                  skipFlags[62] = 1;
                }
             }
             else
             {
-               GXv_int11[62] = 1;
+               skipFlags[62] = 1;
             }
          }
          else
          {
-            GXv_int11[62] = 1;
+            skipFlags[62] = 1;
          }
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) )
          {
@@ -1564,17 +1564,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[63] = 1;
+                  skipFlags[63] = 1;
                }
             }
             else
             {
-               GXv_int11[63] = 1;
+               skipFlags[63] = 1;
             }
          }
          else
          {
-            GXv_int11[63] = 1;
+            skipFlags[63] = 1;
          }
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) )
          {
@@ -1586,17 +1586,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[64] = 1;
+                  skipFlags[64] = 1;
                }
             }
             else
             {
-               GXv_int11[64] = 1;
+               skipFlags[64] = 1;
             }
          }
          else
          {
-            GXv_int11[64] = 1;
+            skipFlags[64] = 1;
          }
          // Lower bound of the third filter's validity end range.
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) )
@@ -1609,17 +1609,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[65] = 1;
+                  skipFlags[65] = 1;
                }
             }
             else
             {
-               GXv_int11[65] = 1;
+               skipFlags[65] = 1;
             }
          }
          else
          {
-            GXv_int11[65] = 1;
+            skipFlags[65] = 1;
          }
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 ) )
          {
@@ -1631,17 +1631,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[66] = 1;
+                  skipFlags[66] = 1;
                }
             }
             else
             {
-               GXv_int11[66] = 1;
+               skipFlags[66] = 1;
             }
          }
          else
          {
-            GXv_int11[66] = 1;
+            skipFlags[66] = 1;
          }
          // Currency in the third filter.
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) )
@@ -1654,17 +1654,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[67] = 1;
+                  skipFlags[67] = 1;
                }
             }
             else
             {
-               GXv_int11[67] = 1;
+               skipFlags[67] = 1;
             }
          }
          else
          {
-            GXv_int11[67] = 1;
+            skipFlags[67] = 1;
          }
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZAMONEDACODIGO") == 0 ) )
          {
@@ -1676,17 +1676,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[68] = 1;
+                  skipFlags[68] = 1;
                }
             }
             else
             {
-               GXv_int11[68] = 1;
+               skipFlags[68] = 1;
             }
          }
          else
          {
-            GXv_int11[68] = 1;
+            skipFlags[68] = 1;
          }
          // Policyholder identifier in the third filter.
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) )
@@ -1699,17 +1699,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[69] = 1;
+                  skipFlags[69] = 1;
                }
             }
             else
             {
-               GXv_int11[69] = 1;
+               skipFlags[69] = 1;
             }
          }
          else
          {
-            GXv_int11[69] = 1;
+            skipFlags[69] = 1;
          }
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 ) )
          {
@@ -1721,17 +1721,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[70] = 1;
+                  skipFlags[70] = 1;
                }
             }
             else
             {
-               GXv_int11[70] = 1;
+               skipFlags[70] = 1;
             }
          }
          else
          {
-            GXv_int11[70] = 1;
+            skipFlags[70] = 1;
          }
          // Policyholder name in the third filter.
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) )
@@ -1744,17 +1744,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[71] = 1;
+                  skipFlags[71] = 1;
                }
             }
             else
             {
-               GXv_int11[71] = 1;
+               skipFlags[71] = 1;
             }
          }
          else
          {
-            GXv_int11[71] = 1;
+            skipFlags[71] = 1;
          }
          if ( AV204Polizas_dvds_28_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV205Polizas_dvds_29_dynamicfiltersselector3, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 ) )
          {
@@ -1766,17 +1766,17 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  GXv_int11[72] = 1;
+                  skipFlags[72] = 1;
                }
             }
             else
             {
-               GXv_int11[72] = 1;
+               skipFlags[72] = 1;
             }
          }
          else
          {
-            GXv_int11[72] = 1;
+            skipFlags[72] = 1;
          }
          // Column filters start here. They do not depend on any selector or operator and are
          // always ANDed with the user-chosen filters above. Issue date from and to are independent
@@ -1787,7 +1787,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int11[73] = 1;
+            skipFlags[73] = 1;
          }
          if ( ! (DateTime.MinValue==AV219Polizas_dvds_43_tfpctable_polizapolizafechaemision_to) )
          {
@@ -1795,7 +1795,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int11[74] = 1;
+            skipFlags[74] = 1;
          }
          // The free-text LIKE on policy number is used only when no exact selection is made; once
          // a selection exists it takes precedence and the typed text is ignored and flagged.
@@ -1805,7 +1805,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int11[75] = 1;
+            skipFlags[75] = 1;
          }
          // An exact selected number replaces the LIKE and compares with "=".
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV221Polizas_dvds_45_tfpctable_polizaapolizanumero_sel)) )
@@ -1814,7 +1814,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int11[76] = 1;
+            skipFlags[76] = 1;
          }
          // Validity start from and to are independent inclusive bounds, each flagged when unset.
          if ( ! (DateTime.MinValue==AV222Polizas_dvds_46_tfpctable_polizapolizavigenciadesde) )
@@ -1823,7 +1823,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int11[77] = 1;
+            skipFlags[77] = 1;
          }
          if ( ! (DateTime.MinValue==AV223Polizas_dvds_47_tfpctable_polizapolizavigenciadesde_to) )
          {
@@ -1831,7 +1831,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int11[78] = 1;
+            skipFlags[78] = 1;
          }
          // Validity end from and to, same rule.
          if ( ! (DateTime.MinValue==AV224Polizas_dvds_48_tfpctable_polizapolizavigenciahasta) )
@@ -1840,7 +1840,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int11[79] = 1;
+            skipFlags[79] = 1;
          }
          if ( ! (DateTime.MinValue==AV225Polizas_dvds_49_tfpctable_polizapolizavigenciahasta_to) )
          {
@@ -1848,7 +1848,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int11[80] = 1;
+            skipFlags[80] = 1;
          }
          // Reinsurance selection: 1 keeps rows stored as 1, 2 keeps rows stored as 0, and any
          // other value, 0 included, adds nothing. The values are written as literals, so there is
@@ -1876,7 +1876,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int11[81] = 1;
+            skipFlags[81] = 1;
          }
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV229Polizas_dvds_53_tfpctable_polizacontratantecodidentificador_sel)) )
          {
@@ -1884,7 +1884,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int11[82] = 1;
+            skipFlags[82] = 1;
          }
          // Policyholder name: same free-text versus selection rule.
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV231Polizas_dvds_55_tfpctable_polizacontratantenombrecompleto_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV230Polizas_dvds_54_tfpctable_polizacontratantenombrecompleto)) )
@@ -1893,7 +1893,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int11[83] = 1;
+            skipFlags[83] = 1;
          }
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV231Polizas_dvds_55_tfpctable_polizacontratantenombrecompleto_sel)) )
          {
@@ -1901,7 +1901,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int11[84] = 1;
+            skipFlags[84] = 1;
          }
          // Currency: same free-text versus selection rule.
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV233Polizas_dvds_57_tfpctable_polizamonedacodigo_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV232Polizas_dvds_56_tfpctable_polizamonedacodigo)) )
@@ -1910,7 +1910,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int11[85] = 1;
+            skipFlags[85] = 1;
          }
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV233Polizas_dvds_57_tfpctable_polizamonedacodigo_sel)) )
          {
@@ -1918,7 +1918,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int11[86] = 1;
+            skipFlags[86] = 1;
          }
          // Participation multi-select is written as an inline IN list in the same way as status
          // and has no skip slot; a count of 0 adds nothing.
@@ -1951,11 +1951,11 @@ namespace GeneXus.Programs {
          // Sorting is by currency code only, so rows with the same currency come back in no
          // guaranteed order.
          scmdbuf = scmdbuf + " ORDER BY [MonedaCodigo]";
-         GXv_Object12[0] = scmdbuf;
+         result[0] = scmdbuf;
          // The flag array goes back with the text so the caller skips exactly the parameters whose
          // placeholders were left out.
-         GXv_Object12[1] = GXv_int11;
-         return GXv_Object12 ;
+         result[1] = skipFlags;
+         return result ;
       }
 
    }
