@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

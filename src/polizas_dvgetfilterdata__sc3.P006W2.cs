@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Programs;
 namespace GeneXus.Programs
 {
 	public partial class polizas_dvgetfilterdata__sc3 : DataStoreHelperBase, IDataStoreHelper

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Programs;
 namespace GeneXus.Programs {
    /// <summary>
    /// Builds the SQL text for the policy-list query of one work session together with a parallel
